@@ -3,6 +3,7 @@ using UnityEngine;
 [Serializable]
 public partial class FireParticles4 : MonoBehaviour
 {
+	public GameObject ParticleA;
 	public virtual void  Update (){
 		RaycastHit hit = new RaycastHit();
 		
@@ -19,6 +20,8 @@ public partial class FireParticles4 : MonoBehaviour
 [Serializable]
 public partial class RotateTornado : MonoBehaviour
 {
+	public float speed;
+	public Vector3 pivot;
 	public RotateTornado()
 	{
 		speed = 30.0f;
