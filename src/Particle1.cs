@@ -11,8 +11,7 @@ public partial class FireParticles4 : MonoBehaviour
 
 		// Clicks hitting nothing within 200 units spawn nothing.
 		if( Input.GetMouseButtonDown(0) && Physics.Raycast(ray, out hit, 200.0f)){
-			GameObject elements = (GameObject)Instantiate(ParticleA, hit.point, Quaternion.identity);
-			Destroy(elements, 12.0f);
+			Destroy(Instantiate(ParticleA, hit.point, Quaternion.identity), 12.0f);
 		}
 	}
 	public virtual void  Main (){}
